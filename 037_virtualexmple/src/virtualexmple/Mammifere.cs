@@ -1,0 +1,19 @@
+namespace virtualexmple
+{
+    /// <summary>
+    /// Base for every animal; each subclass must supply its own cry.
+    /// </summary>
+    public abstract class Mammifere
+    {
+        private string name;
+
+        public string Nom 
+        {
+            get { return name; }
+            set { name = value; }
+        }
+
+        abstract public void Crier();
+    }
+
+}
