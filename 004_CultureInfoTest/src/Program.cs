@@ -8,8 +8,8 @@ namespace CultureInfoTest
     {
         private static void Main(string[] args)
         {
-            // Unicode output lets currency symbols such as the euro and pound print correctly.
-            Console.OutputEncoding = System.Text.Encoding.Unicode;
+            // UTF-8 output lets currency symbols such as the euro and pound print correctly.
+            Console.OutputEncoding = System.Text.Encoding.UTF8;
 
             var cultureInfo = CultureInfo.CurrentUICulture;     
             Console.WriteLine("culture courante " + cultureInfo.DisplayName);

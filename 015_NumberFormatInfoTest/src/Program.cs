@@ -20,7 +20,7 @@ namespace NumberFormatInfoTest
 			double cost = 20.5365;
 
 			Console.WriteLine(cost);
-			Console.OutputEncoding = System.Text.Encoding.Unicode;
+			Console.OutputEncoding = System.Text.Encoding.UTF8;
 			Console.WriteLine(cost.ToString("C", nfi));
 
 			Console.ReadKey();

@@ -13,7 +13,7 @@ namespace ConsoleApplication1
             Imprimante hp3 = new Imprimante("HP", 214);
  
             Console.WriteLine(imp.ToString());
-            Console.WriteLine("salle pour hp2: "+ hp3.NumeroSalle.ToString());
+            Console.WriteLine("salle pour hp2: "+ hp2.NumeroSalle.ToString());
             // Shows 3 here, one for each constructor call above.
             Console.WriteLine("Total imprimates:"+Imprimante.NombreTotalImprimanteGEII().ToString());
             // Keeps the console window open until a key is pressed.

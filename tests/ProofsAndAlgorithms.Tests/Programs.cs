@@ -1,0 +1,55 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+// The programs share the process's console, current folder and culture: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ProofsAndAlgorithms.Tests
+{
+    /// <summary>
+    /// Runs a program's own Main, as it is built, with the given typed input, and returns what it printed.
+    /// </summary>
+    static class Programs
+    {
+        public static string Run(string assembly, string input = "", string type = null)
+        {
+            Assembly program = Assembly.Load(assembly);
+            MethodInfo main = type == null ? program.EntryPoint
+                : program.GetType(type, true).GetMethod("Main", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            TextWriter stdout = Console.Out, stderr = Console.Error;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            Console.SetError(output);
+            Console.SetIn(new StringReader(input));
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = CultureInfo.InvariantCulture;
+            try
+            {
+                main.Invoke(null, main.GetParameters().Length == 0 ? null : new object[] { new string[0] });
+            }
+            catch (TargetInvocationException e) when (e.InnerException is InvalidOperationException && Console.IsInputRedirected)
+            {
+                // Console.ReadKey: standard input is no terminal, so the run stops at the program's first key press.
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+                Console.SetError(stderr);
+            }
+            return output.ToString();
+        }
+
+        /// <summary>
+        /// A new empty folder, made the current one: the programs write and read their files there.
+        /// </summary>
+        public static string InNewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Directory.SetCurrentDirectory(folder);
+            return folder;
+        }
+    }
+}
