@@ -22,6 +22,10 @@ namespace heritage1
             this.age = age;
             Poids = poids;
         }
+
+        public Mammifere(int age) : this(age, 0)
+        {
+        }
         
         public void Crier()
         {
@@ -73,6 +77,9 @@ namespace heritage1
             Console.WriteLine("Ctor Chien age,poids");
             // INCONNU is the first member, value 0, which is already the field's default.
             Race = RaceChien.INCONNU;
+        }
+        public Chien(int age, RACE race) : this((RaceChien)race, age, 0)
+        {
         }
         public Chien(RaceChien race, int age, int poids) : base(age, poids)
         {
