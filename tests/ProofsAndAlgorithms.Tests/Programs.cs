@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Net.NetworkInformation;
 using System.Reflection;
 using Xunit;
 
@@ -39,6 +42,37 @@ namespace ProofsAndAlgorithms.Tests
                 Console.SetError(stderr);
             }
             return output.ToString();
+        }
+
+        /// <summary>
+        /// Runs a built program as its own process, standard input redirected, and returns what it printed.
+        /// </summary>
+        public static string RunProcess(string assembly)
+        {
+            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, assembly + ".dll"))
+            {
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            using Process process = Process.Start(start);
+            process.StandardInput.Close();
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return output;
+        }
+
+        /// <summary>
+        /// Waits, five seconds at most, until a server of this machine listens on the port.
+        /// </summary>
+        public static void WaitForListener(int port)
+        {
+            var deadline = DateTime.Now.AddSeconds(5);
+            while (!IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Any(endPoint => endPoint.Port == port))
+            {
+                Assert.True(DateTime.Now < deadline, "nothing listens on port " + port);
+                System.Threading.Thread.Sleep(50);
+            }
         }
 
         /// <summary>

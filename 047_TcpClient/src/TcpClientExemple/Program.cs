@@ -9,8 +9,8 @@ namespace TcpClientExemple
         static void Main(string[] args)
         {
             // The constructor connects at once and throws SocketException if nothing listens on
-            // port 13000.
-            TcpClient client = new TcpClient("127.0.0.1", 13000 );
+            // port 10000, where TcpServeurExemple waits.
+            TcpClient client = new TcpClient("127.0.0.1", 10000 );
             using (NetworkStream stream = client.GetStream())
             {
                 string request = "ma requete";
