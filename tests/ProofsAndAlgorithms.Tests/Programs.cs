@@ -57,9 +57,9 @@ namespace ProofsAndAlgorithms.Tests
             };
             using Process process = Process.Start(start);
             process.StandardInput.Close();
-            string output = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return output;
+            if (!process.WaitForExit(20000))
+                process.Kill();
+            return process.StandardOutput.ReadToEnd();
         }
 
         /// <summary>

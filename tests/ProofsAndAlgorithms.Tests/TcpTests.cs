@@ -40,7 +40,7 @@ namespace ProofsAndAlgorithms.Tests
         {
             Task<string> server = Task.Run(() => Run("048_TcpServerStreamWriter"));
             WaitForListener(12537);
-            using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", 12537))
+            using (var client = new System.Net.Sockets.TcpClient("127.0.0.1", 12537) { ReceiveTimeout = 20000 })
             using (var reader = new StreamReader(client.GetStream()))
             using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true })
             {
