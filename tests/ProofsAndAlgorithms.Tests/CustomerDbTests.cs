@@ -1,6 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using EF.ModelFirst.CustomerDb;
 using EF.ModelFirst.DAL;
@@ -16,17 +13,6 @@ namespace ProofsAndAlgorithms.Tests
     [Trait("Database", "SQLite")]
     public class CustomerDbTests
     {
-        /// <summary>
-        /// A new folder holding CustomerDb.sqlite, made fresh from the script, as the README's database command makes it.
-        /// </summary>
-        public static void InNewDatabase()
-        {
-            InNewFolder();
-            using Process sqlite3 = Process.Start("sqlite3", new[] { "CustomerDb.sqlite", ".read " + Path.Combine(AppContext.BaseDirectory, "CustomerDb.sql") });
-            sqlite3.WaitForExit();
-            Assert.Equal(0, sqlite3.ExitCode);
-        }
-
         [Fact]
         public void TestEFAddsACompanyAndPrintsItsKey()
         {

@@ -78,12 +78,22 @@ namespace ProofsAndAlgorithms.Tests
         /// <summary>
         /// A new empty folder, made the current one: the programs write and read their files there.
         /// </summary>
-        public static string InNewFolder()
+        public static void InNewFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             Directory.SetCurrentDirectory(folder);
-            return folder;
+        }
+
+        /// <summary>
+        /// A new folder holding CustomerDb.sqlite, made fresh from the script, as the README's database command makes it.
+        /// </summary>
+        public static void InNewDatabase()
+        {
+            InNewFolder();
+            using Process sqlite3 = Process.Start("sqlite3", new[] { "CustomerDb.sqlite", ".read " + Path.Combine(AppContext.BaseDirectory, "CustomerDb.sql") });
+            sqlite3.WaitForExit();
+            Assert.Equal(0, sqlite3.ExitCode);
         }
     }
 }
