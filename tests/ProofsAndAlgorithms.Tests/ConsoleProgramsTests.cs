@@ -143,6 +143,11 @@ namespace ProofsAndAlgorithms.Tests
         public void ReferenceAndValueFieldsPrint()
         {
             Assert.Equal("20\n10\n", Run("Reference_et_Valeur"));
+        }
+
+        [Fact]
+        public void ClassAndStructChangedByTheirMethods()
+        {
             Assert.Equal("10\n20\n1200\n", Run("typePerso"));
         }
 
