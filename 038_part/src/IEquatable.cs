@@ -114,9 +114,8 @@ public class Example
         // kept.
         IEnumerable<Temperature> units = lesTemperatures1.Distinct(new TemperatureComparerClass());
 
-        // Only Temperature_Capteur1 above 50 decides the result, which leaves (100,0) and
-        // (2017,1000).
-        IEnumerable<Temperature> tempsup = units.Where(temp => temp.Temperature_Capteur1 > 50 && temp.Temperature_Capteur1 > 25);
+        // Sensor 1 above 50 and sensor 2 above 25: only (2017,1000) is left.
+        IEnumerable<Temperature> tempsup = units.Where(temp => temp.Temperature_Capteur1 > 50 && temp.Temperature_Capteur2 > 25);
 
         foreach (Temperature temp in tempsup)
         {

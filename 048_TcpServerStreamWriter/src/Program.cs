@@ -57,6 +57,8 @@ namespace TcpServerStreamWriter
             sw.Close();
             sr.Close();
             ns.Close();
+            client.Close();
+            newsock.Close();
             Console.ReadKey();
         }
     }

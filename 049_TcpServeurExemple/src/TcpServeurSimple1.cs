@@ -33,8 +33,8 @@ while (nbLu < lu.Length)
    break;
 nbLu += delta;
 }
-// Decodes all 100 bytes, including unfilled zero bytes after an early close.
-string s = enc.GetString(lu);
+// Decodes only the nbLu bytes read, so an early close leaves no unfilled zero bytes.
+string s = enc.GetString(lu, 0, nbLu);
 Console.WriteLine("message du client  " + s);
 
 //On envoie un acquittement

@@ -128,7 +128,7 @@ namespace ProofsAndAlgorithms.Tests
         [Fact]
         public void SkeletonUsesModelAndUtil()
         {
-            Assert.Equal("40\n10\n629.02997\n", Run("SqueletteProgram"));
+            Assert.Equal("40\n10\n628.318\n", Run("SqueletteProgram"));
         }
 
         [Theory]
@@ -249,7 +249,7 @@ namespace ProofsAndAlgorithms.Tests
             string output = Run("038_part");
             Assert.StartsWith("Compare 100 0 avec ref 100 0température moyenne égale\nCompare 50 75 avec ref 100 0température moyenne différente\n", output);
             Assert.Contains("Compare 0 100 avec ref 100 0température moyenne égale\n", output);
-            Assert.EndsWith("température capt1:100 capt2:0\ntempérature capt1:2017 capt2:1000\n", output);
+            Assert.EndsWith("température moyenne différente\ntempérature capt1:2017 capt2:1000\n", output);
         }
 
         [Fact]

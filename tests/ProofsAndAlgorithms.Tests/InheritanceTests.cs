@@ -38,5 +38,12 @@ namespace ProofsAndAlgorithms.Tests
         {
             Assert.Equal("Flap flap\n", Run("virtualexmple", type: "virtualexmple.convert"));
         }
+
+        [Fact]
+        public void OverrideReachedThroughBaseButHiddenMethodNot()
+        {
+            Assert.Equal("Miaouu\nFélidés\nMammifere: nombre de pattes inconnu\nOuarfff\nsous-ordre inconnu\n"
+                + "Mammifere: nombre de pattes inconnu\nMiaouu\nOuarfff\nMouuuuu\n", Run("virtualexmple", type: "virtualexmple.virtualExemple"));
+        }
     }
 }

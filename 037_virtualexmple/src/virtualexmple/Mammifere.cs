@@ -1,3 +1,5 @@
+using System;
+
 namespace virtualexmple
 {
     /// <summary>
@@ -14,6 +16,16 @@ namespace virtualexmple
         }
 
         abstract public void Crier();
+
+        public virtual void Sous_Ordre_Especes()
+        {
+            Console.WriteLine("sous-ordre inconnu");
+        }
+
+        public void NbreDePattes()
+        {
+            Console.WriteLine("Mammifere: nombre de pattes inconnu");
+        }
     }
 
 }

@@ -30,7 +30,7 @@ namespace virtualexmple
             List<Mammifere> liste = new List<Mammifere>();
             liste.Add(new Chat());
             liste.Add(new Chien());
-            liste.Add(new Mammifere());
+            liste.Add(new Baleine());
 
             // Each element runs its own Crier, chosen by its runtime type rather than the list's
             // element type.

@@ -6,6 +6,6 @@ namespace Util.Core
         /// Static readonly, so it is set once when the type initializes and cannot be reassigned
         /// later.
         /// </summary>
-        public static readonly float Pi = 3.14515f;
+        public static readonly float Pi = 3.14159f;
     }
 }
