@@ -17,7 +17,7 @@ namespace SqueletteProgram
             MaClasseInt mc = new MaClasseInt();
             Console.WriteLine(mc.x);
 
-            // Float arithmetic: 2 * 3.14515 * 100 gives about 629.03, subject to float rounding.
+            // Float arithmetic: 2 * 3.14159 * 100 gives about 628.32, subject to float rounding.
             float f = 2 * MathPiDef.Pi * 100;
             Console.WriteLine(f);
             // Keeps the console window open until a key is pressed.
