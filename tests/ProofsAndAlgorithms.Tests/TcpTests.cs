@@ -10,7 +10,7 @@ namespace ProofsAndAlgorithms.Tests
     {
         public void Dispose()
         {
-            // The servers never stop their listener: it closes once collected, and frees the port for the next test.
+            // 049's servers never stop their listener: it closes once collected, and frees the port for the next test.
             GC.Collect();
             GC.WaitForPendingFinalizers();
         }
