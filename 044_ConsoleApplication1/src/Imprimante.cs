@@ -22,16 +22,16 @@ namespace ConsoleApplication1
             }
         }
  
-        private int a;
+        private int numeroSalle;
         public int NumeroSalle
         {
             get
             {
-                return a;
+                return numeroSalle;
             }
             set
             {
-                a = value;
+                numeroSalle = value;
             }
         }
         // constructeur
