@@ -4,10 +4,6 @@ namespace Délégations_1
 {
     class Program
     {
-        public Program()
-        {
-        }
-
         delegate void T();
 
         private static void f()
